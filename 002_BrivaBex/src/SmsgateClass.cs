@@ -15,6 +15,119 @@ namespace BrivaBex {
     [ComSourceInterfaces("BrivaBex.__Smsgate\0\0")]
     public class SmsgateClass : _Smsgate, Smsgate, __Smsgate_Event {
 
+        [DispId(1745027082)]
+        public virtual extern short CommPort {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [DispId(1745027081)]
+        public virtual extern object errmsg {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        [DispId(1745027080)]
+        public virtual extern int RevInterval {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [DispId(1745027079)]
+        public virtual extern string SmsService {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027078)]
+        public virtual extern bool ReadAndDel {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [DispId(1745027077)]
+        public virtual extern string sn {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027076)]
+        public virtual extern bool Isbusy {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+
+        [DispId(1745027075)]
+        public virtual extern string Settings {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027074)]
+        public virtual extern string CopyRight {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.BStr)]
+            set;
+        }
+
+        [DispId(1745027073)]
+        public virtual extern object R_smsstrcode {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+
+        [DispId(1745027072)]
+        public virtual extern object R_smsdate {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Struct)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [param: MarshalAs(UnmanagedType.Struct)]
+            set;
+        }
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __Smsgate_OnStatusChangeEventHandler OnStatusChange;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __Smsgate_OnRecvMsgEventHandler OnRecvMsg;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __Smsgate_OnRevReportEventHandler OnRevReport;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event __Smsgate_OnCallEventHandler OnCall;
+
         /// <summary>
         /// Every member below is an extern InternalCall stub dispatched through COM interop. The
         /// DispId values must match the component's dispatch IDs exactly, and gaps between them are
