@@ -274,6 +274,7 @@ namespace BrivaBex {
     }
     
     [ComVisible(false)]
+    [ComEventInterface(typeof(__Smsgate), typeof(__Smsgate_EventProvider))]
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface __Smsgate_Event {
         
