@@ -338,9 +338,7 @@ namespace AxBrivaBex
             {
                 throw new AxHost.InvalidActiveXStateException("NewMsg", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object _retVal = default(object);
-            _retVal = this.ocx.NewMsg();
-            return _retVal;
+            return this.ocx.NewMsg();
         }
         
         public virtual object Connect(ref short waitTime)
@@ -349,9 +347,7 @@ namespace AxBrivaBex
             {
                 throw new AxHost.InvalidActiveXStateException("Connect", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object _retVal = default(object);
-            _retVal = this.ocx.Connect(ref waitTime);
-            return _retVal;
+            return this.ocx.Connect(ref waitTime);
         }
         
         public virtual string Sendsms(ref string msg, ref string mobile, ref short s_Report)
@@ -365,14 +361,12 @@ namespace AxBrivaBex
             paramsArray[1] = mobile;
             paramsArray[2] = s_Report;
             paramsArray[3] = false;
-            object[] varArgs = paramsArray;
             Type targ = typeof(BrivaBex._Smsgate);
             System.Reflection.MethodInfo method = targ.GetMethod("Sendsms");
-            string _retVal = default(string);
-            _retVal = ((string)(method.Invoke(this.ocx, varArgs)));
-            msg = ((string)(varArgs[0]));
-            mobile = ((string)(varArgs[1]));
-            s_Report = ((short)(varArgs[2]));
+            string _retVal = ((string)(method.Invoke(this.ocx, paramsArray)));
+            msg = ((string)(paramsArray[0]));
+            mobile = ((string)(paramsArray[1]));
+            s_Report = ((short)(paramsArray[2]));
             return _retVal;
         }
         
@@ -382,9 +376,7 @@ namespace AxBrivaBex
             {
                 throw new AxHost.InvalidActiveXStateException("Sendsms", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _retVal = default(string);
-            _retVal = this.ocx.Sendsms(ref msg, ref mobile, ref s_Report, ref pV);
-            return _retVal;
+            return this.ocx.Sendsms(ref msg, ref mobile, ref s_Report, ref pV);
         }
         
         public virtual string SendAsc2(ref object ascMsg, ref object tomobile, ref object smsreport)
@@ -393,9 +385,7 @@ namespace AxBrivaBex
             {
                 throw new AxHost.InvalidActiveXStateException("SendAsc2", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string _retVal = default(string);
-            _retVal = this.ocx.SendAsc2(ref ascMsg, ref tomobile, ref smsreport);
-            return _retVal;
+            return this.ocx.SendAsc2(ref ascMsg, ref tomobile, ref smsreport);
         }
         
         public virtual object AnswerCall()
@@ -404,9 +394,7 @@ namespace AxBrivaBex
             {
                 throw new AxHost.InvalidActiveXStateException("AnswerCall", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object _retVal = default(object);
-            _retVal = this.ocx.AnswerCall();
-            return _retVal;
+            return this.ocx.AnswerCall();
         }
         
         public virtual bool HangUpCall()
@@ -415,9 +403,7 @@ namespace AxBrivaBex
             {
                 throw new AxHost.InvalidActiveXStateException("HangUpCall", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _retVal = default(bool);
-            _retVal = this.ocx.HangUpCall();
-            return _retVal;
+            return this.ocx.HangUpCall();
         }
         
         public virtual object CallPhone(ref string phoneNo, ref short waitTime)
@@ -426,9 +412,7 @@ namespace AxBrivaBex
             {
                 throw new AxHost.InvalidActiveXStateException("CallPhone", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object _retVal = default(object);
-            _retVal = this.ocx.CallPhone(ref phoneNo, ref waitTime);
-            return _retVal;
+            return this.ocx.CallPhone(ref phoneNo, ref waitTime);
         }
         
         public virtual object GetPhoneNo()
@@ -437,9 +421,7 @@ namespace AxBrivaBex
             {
                 throw new AxHost.InvalidActiveXStateException("GetPhoneNo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object _retVal = default(object);
-            _retVal = this.ocx.GetPhoneNo();
-            return _retVal;
+            return this.ocx.GetPhoneNo();
         }
         
         public virtual object ReadMsg(ref short whyre)
@@ -448,9 +430,7 @@ namespace AxBrivaBex
             {
                 throw new AxHost.InvalidActiveXStateException("ReadMsg", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object _retVal = default(object);
-            _retVal = this.ocx.ReadMsg(ref whyre);
-            return _retVal;
+            return this.ocx.ReadMsg(ref whyre);
         }
         
         public virtual object DelSms(ref short del_which)
@@ -459,9 +439,7 @@ namespace AxBrivaBex
             {
                 throw new AxHost.InvalidActiveXStateException("DelSms", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object _retVal = default(object);
-            _retVal = this.ocx.DelSms(ref del_which);
-            return _retVal;
+            return this.ocx.DelSms(ref del_which);
         }
         
         public virtual object RevAuto()
@@ -470,9 +448,7 @@ namespace AxBrivaBex
             {
                 throw new AxHost.InvalidActiveXStateException("RevAuto", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object _retVal = default(object);
-            _retVal = this.ocx.RevAuto();
-            return _retVal;
+            return this.ocx.RevAuto();
         }
         
         public virtual object RevAutoClose()
@@ -481,9 +457,7 @@ namespace AxBrivaBex
             {
                 throw new AxHost.InvalidActiveXStateException("RevAutoClose", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object _retVal = default(object);
-            _retVal = this.ocx.RevAutoClose();
-            return _retVal;
+            return this.ocx.RevAutoClose();
         }
         
         public virtual object ClosePort()
@@ -492,9 +466,7 @@ namespace AxBrivaBex
             {
                 throw new AxHost.InvalidActiveXStateException("ClosePort", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object _retVal = default(object);
-            _retVal = this.ocx.ClosePort();
-            return _retVal;
+            return this.ocx.ClosePort();
         }
         
         public virtual object M_model()
@@ -503,9 +475,7 @@ namespace AxBrivaBex
             {
                 throw new AxHost.InvalidActiveXStateException("M_model", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object _retVal = default(object);
-            _retVal = this.ocx.M_model();
-            return _retVal;
+            return this.ocx.M_model();
         }
         
         public virtual object M_ltd()
@@ -514,9 +484,7 @@ namespace AxBrivaBex
             {
                 throw new AxHost.InvalidActiveXStateException("M_ltd", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object _retVal = default(object);
-            _retVal = this.ocx.M_ltd();
-            return _retVal;
+            return this.ocx.M_ltd();
         }
         
         public virtual object M_ver()
@@ -525,9 +493,7 @@ namespace AxBrivaBex
             {
                 throw new AxHost.InvalidActiveXStateException("M_ver", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object _retVal = default(object);
-            _retVal = this.ocx.M_ver();
-            return _retVal;
+            return this.ocx.M_ver();
         }
         
         public virtual object M_ServiceNo()
@@ -536,9 +502,7 @@ namespace AxBrivaBex
             {
                 throw new AxHost.InvalidActiveXStateException("M_ServiceNo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object _retVal = default(object);
-            _retVal = this.ocx.M_ServiceNo();
-            return _retVal;
+            return this.ocx.M_ServiceNo();
         }
         
         public virtual object M_imei()
@@ -547,9 +511,7 @@ namespace AxBrivaBex
             {
                 throw new AxHost.InvalidActiveXStateException("M_imei", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object _retVal = default(object);
-            _retVal = this.ocx.M_imei();
-            return _retVal;
+            return this.ocx.M_imei();
         }
         
         public virtual object InputAT(ref string strAT)
@@ -558,9 +520,7 @@ namespace AxBrivaBex
             {
                 throw new AxHost.InvalidActiveXStateException("InputAT", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object _retVal = default(object);
-            _retVal = this.ocx.InputAT(ref strAT);
-            return _retVal;
+            return this.ocx.InputAT(ref strAT);
         }
         
         public virtual object ReadNB(ref object pb_why)
@@ -569,9 +529,7 @@ namespace AxBrivaBex
             {
                 throw new AxHost.InvalidActiveXStateException("ReadNB", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object _retVal = default(object);
-            _retVal = this.ocx.ReadNB(ref pb_why);
-            return _retVal;
+            return this.ocx.ReadNB(ref pb_why);
         }
         
         public virtual bool Link()
@@ -580,9 +538,7 @@ namespace AxBrivaBex
             {
                 throw new AxHost.InvalidActiveXStateException("Link", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool _retVal = default(bool);
-            _retVal = this.ocx.Link();
-            return _retVal;
+            return this.ocx.Link();
         }
         
         public virtual object RdCenNo()
@@ -591,9 +547,7 @@ namespace AxBrivaBex
             {
                 throw new AxHost.InvalidActiveXStateException("RdCenNo", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object _retVal = default(object);
-            _retVal = this.ocx.RdCenNo();
-            return _retVal;
+            return this.ocx.RdCenNo();
         }
         
         public virtual object get_report_all(ref object start_is, ref object strCodeis)
@@ -602,9 +556,7 @@ namespace AxBrivaBex
             {
                 throw new AxHost.InvalidActiveXStateException("get_report_all", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object _retVal = default(object);
-            _retVal = this.ocx.get_report_all(ref start_is, ref strCodeis);
-            return _retVal;
+            return this.ocx.get_report_all(ref start_is, ref strCodeis);
         }
         
         public virtual object NewReport()
@@ -613,9 +565,7 @@ namespace AxBrivaBex
             {
                 throw new AxHost.InvalidActiveXStateException("NewReport", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object _retVal = default(object);
-            _retVal = this.ocx.NewReport();
-            return _retVal;
+            return this.ocx.NewReport();
         }
         
         public virtual object Get_ID1()
@@ -624,9 +574,7 @@ namespace AxBrivaBex
             {
                 throw new AxHost.InvalidActiveXStateException("Get_ID1", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object _retVal = default(object);
-            _retVal = this.ocx.Get_ID1();
-            return _retVal;
+            return this.ocx.Get_ID1();
         }
         
         public virtual object Get_ID2()
@@ -635,9 +583,7 @@ namespace AxBrivaBex
             {
                 throw new AxHost.InvalidActiveXStateException("Get_ID2", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object _retVal = default(object);
-            _retVal = this.ocx.Get_ID2();
-            return _retVal;
+            return this.ocx.Get_ID2();
         }
         
         public virtual object Get_ID3()
@@ -646,9 +592,7 @@ namespace AxBrivaBex
             {
                 throw new AxHost.InvalidActiveXStateException("Get_ID3", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object _retVal = default(object);
-            _retVal = this.ocx.Get_ID3();
-            return _retVal;
+            return this.ocx.Get_ID3();
         }
         
         protected override void CreateSink()
