@@ -55,9 +55,9 @@ namespace BrivaBex {
         /// The argument is passed by reference through to the handler, so a value the handler
         /// writes back reaches the COM source.
         /// </summary>
-        public void OnCall(ref object a) {
+        public void OnCall(ref object PhoneNo) {
             if ((this.m_OnCallDelegate != null)) {
-                this.m_OnCallDelegate(ref a);
+                this.m_OnCallDelegate(ref PhoneNo);
             }
         }
     }
